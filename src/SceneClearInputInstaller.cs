@@ -9,6 +9,14 @@ namespace ST.Input.Installer;
 public class SceneClearInputInstaller : MonoInstaller
 {
     /// <summary>
+    /// Gives this injected class its native class once, before its first construction.
+    /// </summary>
+    static SceneClearInputInstaller()
+    {
+        ClassInjector.RegisterTypeInIl2Cpp<SceneClearInputInstaller>();
+    }
+
+    /// <summary>
     /// Il2CppInterop calls this with the native object pointer.
     /// </summary>
     public SceneClearInputInstaller(IntPtr pointer)

@@ -1,0 +1,9 @@
+namespace ST.Input.Sample
+{
+    /// <summary>
+    /// Presents the stage-clear input.
+    /// </summary>
+    public class StageClearPresenter
+    {
+    }
+}
