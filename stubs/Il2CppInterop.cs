@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
-using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Common.Attributes
@@ -296,7 +295,7 @@ namespace Il2CppInterop.Runtime
             }
         }
 
-        public static void Record(IntPtr obj, string klass, string method, string argument)
+        internal static void Record(IntPtr obj, string klass, string method, string argument)
         {
             lock (log)
                 log.Add(new NativeCall(obj, klass, method, argument));

@@ -60,7 +60,7 @@ namespace Zenject
 
     public class ScopeBinder
     {
-        private readonly IServiceCollection services;
+        private protected readonly IServiceCollection services;
         private readonly Type concrete;
         private readonly Type[] contracts;
 
@@ -86,12 +86,9 @@ namespace Zenject
 
     public class ConcreteBinder<TContract> : ScopeBinder
     {
-        private readonly IServiceCollection services;
-
         internal ConcreteBinder(IServiceCollection services, Type contract)
             : base(services, contract, contract)
         {
-            this.services = services;
         }
 
         public FromBinder To<TConcrete>()
