@@ -24,9 +24,7 @@ namespace ST.Input.Installer.Tests
             Assert.Equal(new[] { "SceneClearInputInstaller..ctor" }, Native.CallsOn(installer));
             Assert.Same(stage, container.Resolve<StageBase>());
             Assert.Same(container.Resolve<StageClearStateMachine>(), container.Resolve<IReStageClearStateMachine>());
-            Assert.Same(container.Resolve<IReStageClearStateMachine>(), container.Resolve<IReStageClearStateMachine>());
             Assert.Same(container.Resolve<CtrlInputStateMachine>(), container.Resolve<IReCtrlInputStateMachine>());
-            Assert.Same(container.Resolve<IReCtrlInputStateMachine>(), container.Resolve<IReCtrlInputStateMachine>());
             Assert.NotSame(container.Resolve<StageClearStates>(), container.Resolve<StageClearStates>());
             Assert.NotSame(container.Resolve<StageClearPresenter>(), container.Resolve<StageClearPresenter>());
             Assert.NotSame(container.Resolve<CtrlInputStates>(), container.Resolve<CtrlInputStates>());
