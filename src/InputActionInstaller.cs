@@ -30,13 +30,13 @@ namespace ST.Input.Installer
             // Fails early when this proxy has no native object behind it, before any native call
             // is made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // The override is looked up on the native object's vtable, so a native subclass's
-            // InstallBindings runs. Errors come back in num instead of being thrown.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputActionInstaller.NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            // InstallBindings runs. Errors come back in exception instead of being thrown.
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputActionInstaller.NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             // Turns a native exception into a managed one; without this a failed install would go
             // unnoticed.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(12)]
@@ -46,9 +46,9 @@ namespace ST.Input.Installer
         {
             // The chained constructor has already allocated the native object, and this runs the
             // native constructor on it.
-            IntPtr num = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(InputActionInstaller.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(InputActionInstaller.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static InputActionInstaller()
@@ -72,16 +72,16 @@ namespace ST.Input.Installer
             {
                 // Reads the raw reference at the field's offset. Zero becomes null, and any other
                 // value gets a new wrapper per read, so two reads are not reference-equal.
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputActionInstaller.NativeFieldInfoPtr_defaultInputActionAsset));
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? null : new InputActionAsset(intPtr2);
+                IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputActionInstaller.NativeFieldInfoPtr_defaultInputActionAsset));
+                IntPtr objectPointer = *(IntPtr*)fieldPointer;
+                return (objectPointer == IntPtr.Zero) ? null : new InputActionAsset(objectPointer);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stored through the GC write barrier so the native collector tracks the new
                 // reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(InputActionInstaller.NativeFieldInfoPtr_defaultInputActionAsset)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + IL2CPP.il2cpp_field_get_offset(InputActionInstaller.NativeFieldInfoPtr_defaultInputActionAsset)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

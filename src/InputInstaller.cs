@@ -26,12 +26,12 @@ namespace ST.Input.Installer
         public unsafe override void InstallBindings()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Dispatches through the native vtable so an override on the native side is the one
             // that runs.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputInstaller.NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-            // Raises any native exception captured in num as a managed one.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputInstaller.NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            // Raises the native exception captured there, if any, as a managed one.
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -40,9 +40,9 @@ namespace ST.Input.Installer
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputInstaller>.NativeClassPtr))
         {
             // Runs the native constructor on the object allocated by the chained constructor.
-            IntPtr num = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(InputInstaller.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(InputInstaller.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static InputInstaller()

@@ -29,11 +29,11 @@ namespace ST.Input.Installer
         public unsafe override void InstallBindings()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Virtual dispatch on the native object, so a native override of InstallBindings is
             // honoured.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputMemoryInstaller.NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputMemoryInstaller.NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -41,16 +41,16 @@ namespace ST.Input.Installer
         public unsafe void InstallInputMemory(string actionName)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // The native invoke takes an array of argument pointers. There is one slot here, for
             // the single string parameter.
-            IntPtr* ptr = stackalloc IntPtr[1];
+            IntPtr* args = stackalloc IntPtr[1];
             // actionName is converted to a new native string on every call.
-            ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
-            IL2CPP.il2cpp_runtime_invoke(InputMemoryInstaller.NativeMethodInfoPtr_InstallInputMemory_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
+            IL2CPP.il2cpp_runtime_invoke(InputMemoryInstaller.NativeMethodInfoPtr_InstallInputMemory_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // Any native exception, for example from an action name the asset lacks, surfaces here
             // as a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(12)]
@@ -58,9 +58,9 @@ namespace ST.Input.Installer
         public unsafe InputMemoryInstaller()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputMemoryInstaller>.NativeClassPtr))
         {
-            IntPtr num = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(InputMemoryInstaller.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(InputMemoryInstaller.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static InputMemoryInstaller()
@@ -86,16 +86,16 @@ namespace ST.Input.Installer
             {
                 // A zero pointer at the field's offset yields null, and any other value is wrapped
                 // anew on each read.
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMemoryInstaller.NativeFieldInfoPtr__inputActionAsset));
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? null : new InputActionAsset(intPtr2);
+                IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMemoryInstaller.NativeFieldInfoPtr__inputActionAsset));
+                IntPtr objectPointer = *(IntPtr*)fieldPointer;
+                return (objectPointer == IntPtr.Zero) ? null : new InputActionAsset(objectPointer);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Goes through the GC write barrier so the native collector sees the stored
                 // reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(InputMemoryInstaller.NativeFieldInfoPtr__inputActionAsset)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + IL2CPP.il2cpp_field_get_offset(InputMemoryInstaller.NativeFieldInfoPtr__inputActionAsset)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
