@@ -202,9 +202,8 @@ namespace ST.Input.Installer
         public void Reset()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr** __args = null;
             global::System.IntPtr __exception = default;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StageGoal.NativeMethodInfoPtr_Reset_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StageGoal.NativeMethodInfoPtr_Reset_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -215,9 +214,8 @@ namespace ST.Input.Installer
         public void Awake()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr** __args = null;
             global::System.IntPtr __exception = default;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StageGoal.NativeMethodInfoPtr_Awake_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StageGoal.NativeMethodInfoPtr_Awake_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -227,9 +225,8 @@ namespace ST.Input.Installer
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 19025, RefRangeEnd = 19315, XrefRangeStart = 19025, XrefRangeEnd = 19315, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe StageGoal() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<StageGoal>.NativeClassPtr))
         {
-            global::System.IntPtr** __args = null;
             global::System.IntPtr __exception = default;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StageGoal.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StageGoal.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
